@@ -6,6 +6,10 @@ public partial class jump : MonoBehaviour
 
 	private float jumpHeight = 1.0f;
 	private float gravityValue = -9.81f;
+	private Vector3 playerVelocity;
+	private bool groundedPlayer;
+	CharacterController controller => GetComponent<CharacterController>();
+	Animator animator => GetComponent<Animator>();
 
 	void Update()
 	{

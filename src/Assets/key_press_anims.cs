@@ -1,6 +1,8 @@
 using UnityEngine;
 public partial class animationboi : MonoBehaviour
 {
+	Animator animator;
+	public bool isyaying;
 	void Start(){
 		animator = GetComponent<Animator>();
 	}

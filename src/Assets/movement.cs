@@ -6,6 +6,9 @@ public partial class movement : MonoBehaviour
 	public float speed=6f;
 
 	public float smoothtime=.1f;
+	public CharacterController controller;
+	public Transform cam;
+	float smoothvel;
 
 	void Update ()
 	{
