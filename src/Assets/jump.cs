@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class jump : MonoBehaviour
+public class jump : MonoBehaviour
 {
 
 	private float jumpHeight = 1.0f;

@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class animationboi : MonoBehaviour
+public class animationboi : MonoBehaviour
 {
 	Animator animator;
 	public bool isyaying;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class movement : MonoBehaviour
+public class movement : MonoBehaviour
 {
 	public float speed=6f;
 
