@@ -22,8 +22,8 @@ public class movement : MonoBehaviour
 			float angle=Mathf.SmoothDampAngle(transform.eulerAngles.y,targetAngle,ref smoothvel,smoothtime);
 			transform.rotation=Quaternion.Euler(0f,angle,0f);
 
-			Vector3 movevar=Quaternion.Euler(0f,targetAngle,0f)*Vector3.forward;
-			controller.Move(movevar.normalized*speed*Time.deltaTime);
+			Vector3 worldmovedir=Quaternion.Euler(0f,targetAngle,0f)*Vector3.forward;
+			controller.Move(worldmovedir.normalized*speed*Time.deltaTime);
 		}
 	}
 }
