@@ -48,8 +48,8 @@ public static class Time { public const float deltaTime = .1f; }
 public static class Mathf
 {
 	public const float Rad2Deg = 180 / MathF.PI;
-	public static Func<float, float> Sqrt = MathF.Sqrt;
-	public static Func<float, float, float> Atan2 = MathF.Atan2;
+	public static float Sqrt(float f) => MathF.Sqrt(f);
+	public static float Atan2(float y, float x) => MathF.Atan2(y, x);
 	public static float SmoothDampAngle(float current, float target, ref float velocity, float smoothTime)
 		=> current + (velocity = (((target - current) % 360 + 540) % 360 - 180) / MathF.Max(smoothTime, Time.deltaTime)) * Time.deltaTime;
 }
